@@ -1,0 +1,315 @@
+namespace SolverMi
+{
+    using System.Xml.Serialization;
+
+    public partial class XML
+    {
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        public partial class material_orthotropic_plastic_tsai_wu_surface : XML.material_base
+        {
+
+            private double elasticity_modulus_xField;
+
+            private double elasticity_modulus_yField;
+
+            private double shear_modulus_yzField;
+
+            private double shear_modulus_xzField;
+
+            private double shear_modulus_xyField;
+
+            private double poisson_ratio_xyField;
+
+            private double specific_weightField;
+
+            private double thermal_expansion_coefficient_xField;
+
+            private double thermal_expansion_coefficient_yField;
+
+            private double hardening_modulus_xField;
+
+            private double hardening_modulus_yField;
+
+            private double ultimate_compressive_strength_xField;
+
+            private double ultimate_compressive_strength_yField;
+
+            private double ultimate_tensile_strength_xField;
+
+            private double ultimate_tensile_strength_yField;
+
+            private double ultimate_shear_strength_xyField;
+
+            private XML.material_linearity_type linearity_typeField;
+
+            private bool linearity_typeFieldSpecified;
+
+            private bool only_linear_elasticField;
+
+            private bool only_linear_elasticFieldSpecified;
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double elasticity_modulus_x
+            {
+                get
+                {
+                    return this.elasticity_modulus_xField;
+                }
+                set
+                {
+                    this.elasticity_modulus_xField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double elasticity_modulus_y
+            {
+                get
+                {
+                    return this.elasticity_modulus_yField;
+                }
+                set
+                {
+                    this.elasticity_modulus_yField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double shear_modulus_yz
+            {
+                get
+                {
+                    return this.shear_modulus_yzField;
+                }
+                set
+                {
+                    this.shear_modulus_yzField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double shear_modulus_xz
+            {
+                get
+                {
+                    return this.shear_modulus_xzField;
+                }
+                set
+                {
+                    this.shear_modulus_xzField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double shear_modulus_xy
+            {
+                get
+                {
+                    return this.shear_modulus_xyField;
+                }
+                set
+                {
+                    this.shear_modulus_xyField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double poisson_ratio_xy
+            {
+                get
+                {
+                    return this.poisson_ratio_xyField;
+                }
+                set
+                {
+                    this.poisson_ratio_xyField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double specific_weight
+            {
+                get
+                {
+                    return this.specific_weightField;
+                }
+                set
+                {
+                    this.specific_weightField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double thermal_expansion_coefficient_x
+            {
+                get
+                {
+                    return this.thermal_expansion_coefficient_xField;
+                }
+                set
+                {
+                    this.thermal_expansion_coefficient_xField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double thermal_expansion_coefficient_y
+            {
+                get
+                {
+                    return this.thermal_expansion_coefficient_yField;
+                }
+                set
+                {
+                    this.thermal_expansion_coefficient_yField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double hardening_modulus_x
+            {
+                get
+                {
+                    return this.hardening_modulus_xField;
+                }
+                set
+                {
+                    this.hardening_modulus_xField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double hardening_modulus_y
+            {
+                get
+                {
+                    return this.hardening_modulus_yField;
+                }
+                set
+                {
+                    this.hardening_modulus_yField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double ultimate_compressive_strength_x
+            {
+                get
+                {
+                    return this.ultimate_compressive_strength_xField;
+                }
+                set
+                {
+                    this.ultimate_compressive_strength_xField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double ultimate_compressive_strength_y
+            {
+                get
+                {
+                    return this.ultimate_compressive_strength_yField;
+                }
+                set
+                {
+                    this.ultimate_compressive_strength_yField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double ultimate_tensile_strength_x
+            {
+                get
+                {
+                    return this.ultimate_tensile_strength_xField;
+                }
+                set
+                {
+                    this.ultimate_tensile_strength_xField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double ultimate_tensile_strength_y
+            {
+                get
+                {
+                    return this.ultimate_tensile_strength_yField;
+                }
+                set
+                {
+                    this.ultimate_tensile_strength_yField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double ultimate_shear_strength_xy
+            {
+                get
+                {
+                    return this.ultimate_shear_strength_xyField;
+                }
+                set
+                {
+                    this.ultimate_shear_strength_xyField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public XML.material_linearity_type linearity_type
+            {
+                get
+                {
+                    return this.linearity_typeField;
+                }
+                set
+                {
+                    this.linearity_typeField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool linearity_typeSpecified
+            {
+                get
+                {
+                    return this.linearity_typeFieldSpecified;
+                }
+                set
+                {
+                    this.linearity_typeFieldSpecified = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public bool only_linear_elastic
+            {
+                get
+                {
+                    return this.only_linear_elasticField;
+                }
+                set
+                {
+                    this.only_linear_elasticField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool only_linear_elasticSpecified
+            {
+                get
+                {
+                    return this.only_linear_elasticFieldSpecified;
+                }
+                set
+                {
+                    this.only_linear_elasticFieldSpecified = value;
+                }
+            }
+        }
+    }
+}
