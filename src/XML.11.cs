@@ -1243,6 +1243,46 @@ namespace SolverMi
                     this.diagram_stress_strainField = value;
                 }
             }
+            
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public material_linearity_type linearity_type {
+                get {
+                    return this.linearity_typeField;
+                }
+                set {
+                    this.linearity_typeField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool linearity_typeSpecified {
+                get {
+                    return this.linearity_typeFieldSpecified;
+                }
+                set {
+                    this.linearity_typeFieldSpecified = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public bool only_linear_elastic {
+                get {
+                    return this.only_linear_elasticField;
+                }
+                set {
+                    this.only_linear_elasticField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool only_linear_elasticSpecified {
+                get {
+                    return this.only_linear_elasticFieldSpecified;
+                }
+                set {
+                    this.only_linear_elasticFieldSpecified = value;
+                }
+            }
         }
     }
 }

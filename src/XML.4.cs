@@ -1647,6 +1647,48 @@ namespace SolverMi
                     this.nodeField = value;
                 }
             }
+
+            /// <remarks/>
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool nodeSpecified
+            {
+                get
+                {
+                    return this.nodeFieldSpecified;
+                }
+                set
+                {
+                    this.nodeFieldSpecified = value;
+                }
+            }
+
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public limit_value_direction direction
+            {
+                get
+                {
+                    return this.directionField;
+                }
+                set
+                {
+                    this.directionField = value;
+                }
+            }
+
+            /// <remarks/>
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public double value
+            {
+                get
+                {
+                    return this.valueField;
+                }
+                set
+                {
+                    this.valueField = value;
+                }
+            }
         }
     }
 }

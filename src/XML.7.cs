@@ -5,6 +5,23 @@ namespace SolverMi
         public partial class solid_modification_initial_conditions : solid_modification_base
         {
 
+            private uint gas_parametersField;
+
+            private bool gas_parametersFieldSpecified;
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public uint gas_parameters
+            {
+                get
+                {
+                    return gas_parametersField;
+                }
+                set
+                {
+                    gas_parametersField = value;
+                }
+            }
+
             [System.Xml.Serialization.XmlIgnoreAttribute()]
             public bool gas_parametersSpecified
             {
@@ -503,6 +520,149 @@ namespace SolverMi
                 set
                 {
                     nodesField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public uint[] surfaces
+            {
+                get
+                {
+                    return surfacesField;
+                }
+                set
+                {
+                    surfacesField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public uint material
+            {
+                get
+                {
+                    return materialField;
+                }
+                set
+                {
+                    materialField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool materialSpecified
+            {
+                get
+                {
+                    return materialFieldSpecified;
+                }
+                set
+                {
+                    materialFieldSpecified = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public uint material_visco_parameter
+            {
+                get
+                {
+                    return material_visco_parameterField;
+                }
+                set
+                {
+                    material_visco_parameterField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool material_visco_parameterSpecified
+            {
+                get
+                {
+                    return material_visco_parameterFieldSpecified;
+                }
+                set
+                {
+                    material_visco_parameterFieldSpecified = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public uint material_initial_strain
+            {
+                get
+                {
+                    return material_initial_strainField;
+                }
+                set
+                {
+                    material_initial_strainField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool material_initial_strainSpecified
+            {
+                get
+                {
+                    return material_initial_strainFieldSpecified;
+                }
+                set
+                {
+                    material_initial_strainFieldSpecified = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public bool material_visco_parameter_deactivation
+            {
+                get
+                {
+                    return material_visco_parameter_deactivationField;
+                }
+                set
+                {
+                    material_visco_parameter_deactivationField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool material_visco_parameter_deactivationSpecified
+            {
+                get
+                {
+                    return material_visco_parameter_deactivationFieldSpecified;
+                }
+                set
+                {
+                    material_visco_parameter_deactivationFieldSpecified = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlAttributeAttribute()]
+            public bool material_initial_strain_deactivation
+            {
+                get
+                {
+                    return material_initial_strain_deactivationField;
+                }
+                set
+                {
+                    material_initial_strain_deactivationField = value;
+                }
+            }
+
+            [System.Xml.Serialization.XmlIgnoreAttribute()]
+            public bool material_initial_strain_deactivationSpecified
+            {
+                get
+                {
+                    return material_initial_strain_deactivationFieldSpecified;
+                }
+                set
+                {
+                    material_initial_strain_deactivationFieldSpecified = value;
                 }
             }
         }

@@ -7,6 +7,12 @@ namespace SolverMi
 	{
 		public partial class geotechnical_surfaces : geotechnical_model_base
 		{
+			private uint[] manual_spring_nodes_selectionField;
+
+			private double mesh_sizeField;
+
+			private bool mesh_sizeFieldSpecified;
+
 			[System.Xml.Serialization.XmlAttributeAttribute()]
 			public uint[] manual_spring_nodes_selection
 			{
@@ -1524,6 +1530,110 @@ namespace SolverMi
 			private uint lineField;
 
 			private bool lineFieldSpecified;
+
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public uint spikes_section
+			{
+				get
+				{
+					return this.spikes_sectionField;
+				}
+				set
+				{
+					this.spikes_sectionField = value;
+				}
+			}
+
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool spikes_sectionSpecified
+			{
+				get
+				{
+					return this.spikes_sectionFieldSpecified;
+				}
+				set
+				{
+					this.spikes_sectionFieldSpecified = value;
+				}
+			}
+
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double diameter
+			{
+				get
+				{
+					return this.diameterField;
+				}
+				set
+				{
+					this.diameterField = value;
+				}
+			}
+
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool diameterSpecified
+			{
+				get
+				{
+					return this.diameterFieldSpecified;
+				}
+				set
+				{
+					this.diameterFieldSpecified = value;
+				}
+			}
+
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public int angles_count
+			{
+				get
+				{
+					return this.angles_countField;
+				}
+				set
+				{
+					this.angles_countField = value;
+				}
+			}
+
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool angles_countSpecified
+			{
+				get
+				{
+					return this.angles_countFieldSpecified;
+				}
+				set
+				{
+					this.angles_countFieldSpecified = value;
+				}
+			}
+
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public uint line
+			{
+				get
+				{
+					return this.lineField;
+				}
+				set
+				{
+					this.lineField = value;
+				}
+			}
+
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool lineSpecified
+			{
+				get
+				{
+					return this.lineFieldSpecified;
+				}
+				set
+				{
+					this.lineFieldSpecified = value;
+				}
+			}
 		}
 	}
 }

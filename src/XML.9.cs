@@ -11,6 +11,10 @@ namespace SolverMi
         public partial class rankine_hill_strength : rankine_hill_parameters_base
         {
 
+            private double compressive_fracture_energy_xField;
+
+            private double compressive_fracture_energy_yField;
+
             /// <remarks/>
             [System.Xml.Serialization.XmlAttributeAttribute()]
             public double compressive_fracture_energy_x

@@ -13,6 +13,8 @@ namespace SolverMi
 		[System.ComponentModel.DesignerCategoryAttribute("code")]
 		public partial class axis_rotation_parallel_to_lines : axes_rotation_base
 		{
+			private axis_xy axisField;
+
 			/// <remarks/>
 			[System.Xml.Serialization.XmlAttributeAttribute()]
 			public axis_xy axis
@@ -1982,6 +1984,230 @@ namespace SolverMi
 				set
 				{
 					this.d16FieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double d15
+			{
+				get
+				{
+					return this.d15Field;
+				}
+				set
+				{
+					this.d15Field = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool d15Specified
+			{
+				get
+				{
+					return this.d15FieldSpecified;
+				}
+				set
+				{
+					this.d15FieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double alfa
+			{
+				get
+				{
+					return this.alfaField;
+				}
+				set
+				{
+					this.alfaField = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool alfaSpecified
+			{
+				get
+				{
+					return this.alfaFieldSpecified;
+				}
+				set
+				{
+					this.alfaFieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double ex1
+			{
+				get
+				{
+					return this.ex1Field;
+				}
+				set
+				{
+					this.ex1Field = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool ex1Specified
+			{
+				get
+				{
+					return this.ex1FieldSpecified;
+				}
+				set
+				{
+					this.ex1FieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double ey1
+			{
+				get
+				{
+					return this.ey1Field;
+				}
+				set
+				{
+					this.ey1Field = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool ey1Specified
+			{
+				get
+				{
+					return this.ey1FieldSpecified;
+				}
+				set
+				{
+					this.ey1FieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double ez1
+			{
+				get
+				{
+					return this.ez1Field;
+				}
+				set
+				{
+					this.ez1Field = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool ez1Specified
+			{
+				get
+				{
+					return this.ez1FieldSpecified;
+				}
+				set
+				{
+					this.ez1FieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double ex2
+			{
+				get
+				{
+					return this.ex2Field;
+				}
+				set
+				{
+					this.ex2Field = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool ex2Specified
+			{
+				get
+				{
+					return this.ex2FieldSpecified;
+				}
+				set
+				{
+					this.ex2FieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double ey2
+			{
+				get
+				{
+					return this.ey2Field;
+				}
+				set
+				{
+					this.ey2Field = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool ey2Specified
+			{
+				get
+				{
+					return this.ey2FieldSpecified;
+				}
+				set
+				{
+					this.ey2FieldSpecified = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlAttributeAttribute()]
+			public double ez2
+			{
+				get
+				{
+					return this.ez2Field;
+				}
+				set
+				{
+					this.ez2Field = value;
+				}
+			}
+
+			/// <remarks/>
+			[System.Xml.Serialization.XmlIgnoreAttribute()]
+			public bool ez2Specified
+			{
+				get
+				{
+					return this.ez2FieldSpecified;
+				}
+				set
+				{
+					this.ez2FieldSpecified = value;
 				}
 			}
 		}
