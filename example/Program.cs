@@ -14,7 +14,7 @@ try
     using var file = File.OpenRead(args[1]);
     model = serializer.Deserialize(file)!;
 }
-catch (InvalidOperationException e)
+catch (Exception e) when (e is InvalidOperationException or IOException)
 {
     Console.Error.WriteLine(e.InnerException is null ? e.Message : $"{e.Message} {e.InnerException.Message}");
     return 1;

@@ -13,7 +13,7 @@ namespace SolverMi
 
             private double specific_weightField;
 
-            [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+            [System.Xml.Serialization.XmlAttributeAttribute()]
             public double specific_weight
             {
                 get

@@ -113,11 +113,6 @@ namespace SolverMi
                 }
             }
 
-            /// <summary>
-            /// Here specific_weight is an XML attribute, but material_gas maps the same name to an
-            /// unqualified element. Files for the two classes therefore carry it differently, and
-            /// one cannot be read as the other.
-            /// </summary>
             [System.Xml.Serialization.XmlAttributeAttribute()]
             public double specific_weight
             {

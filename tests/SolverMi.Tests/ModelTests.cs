@@ -32,6 +32,7 @@ public class ModelTests
                 id = 3,
                 parameters = new rankine_hill_strength { compressive_fracture_energy_x = 10, compressive_fracture_energy_y = 20 },
             },
+            new material_gas { id = 4, specific_weight = 0.0118 },
         });
 
         Assert.Contains("xsi:type=\"material_isotropic_plastic_mises\"", xml);
@@ -42,6 +43,7 @@ public class ModelTests
         Assert.Equal((370.0, 0.2, 5e-6), (timber.elasticity_modulus_y, timber.poisson_ratio_wall_yx, timber.thermal_expansion_coefficient_y));
         var strength = Assert.IsType<rankine_hill_strength>(Assert.IsType<material_orthotropic_plastic_rankine_hill_surface>(back[2]).parameters);
         Assert.Equal((10.0, 20.0), (strength.compressive_fracture_energy_x, strength.compressive_fracture_energy_y));
+        Assert.Contains("xsi:type=\"material_gas\" id=\"4\" specific_weight=\"0.0118\"", xml);
     }
 
     [Fact]
